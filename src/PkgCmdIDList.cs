@@ -1,0 +1,7 @@
+namespace QuaneZa.UpdateProjectProperties
+{
+    static class PkgCmdIDList
+    {
+        public const uint cmdidUpdateProjectProperties = 0x100;
+    };
+}
