@@ -104,8 +104,8 @@ namespace QuaneZa.UpdateProjectProperties
         }
 
         /// <summary>
-        /// Lets editing, navigation and top-row digit keys through and marks every other key as
-        /// handled.
+        /// Lets editing, navigation and top-row digit keys through and suppresses every other key, so
+        /// that it is not typed into the box.
         /// </summary>
         void CheckNumericKey(KeyEventArgs e)
         {
@@ -134,7 +134,7 @@ namespace QuaneZa.UpdateProjectProperties
                     break;
 
                 default:
-                    e.Handled = true;
+                    e.SuppressKeyPress = true;
                     break;
             }
         }

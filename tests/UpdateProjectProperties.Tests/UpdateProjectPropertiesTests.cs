@@ -134,5 +134,20 @@ namespace UpdateProjectProperties.Tests
             Assert.Equal("Contoso", Value(projects[0], "Company"));
             Assert.Equal("", Value(projects[2], "Company"));
         }
+
+        [Fact]
+        public void VersionBox_SuppressesALetter_AndLetsDigitsAndBackThrough()
+        {
+            using (fUpdateSettings form = new fUpdateSettings(new List<Project>()))
+            {
+                MethodInfo onKeyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                foreach (Keys key in new[] { Keys.A, Keys.D5, Keys.Back })
+                {
+                    KeyEventArgs args = new KeyEventArgs(key);
+                    onKeyDown.Invoke(form.Controls["tAssyVersion1"], new object[] { args });
+                    Assert.Equal(key == Keys.A, args.SuppressKeyPress);
+                }
+            }
+        }
     }
 }
