@@ -14,11 +14,6 @@ namespace Microsoft.VisualStudio.Shell
     {
         public ProvideMenuResourceAttribute(string resourceID, int version)
         {
-            ResourceID = resourceID;
-            Version = version;
         }
-
-        public string ResourceID { get; }
-        public int Version { get; }
     }
 }
